@@ -12,6 +12,12 @@ public static partial class WebAPI {
 
 
 		public partial class PresentReadReceived_presents :SM.KeyCompare { 
+			public int reward_quantity;
+			public int reward_type_id;
+			public int? reward_id;
+
+			public PresentReadReceived_presents() {
+			}
 
 			public PresentReadReceived_presents(Dictionary<string, object> json) {
 				this._hasKey = false;
@@ -467,7 +473,203 @@ public static partial class WebAPI {
 			/// </summary>
 			public PvpPlayerFinish() {
 			}
+
+			/// <summary>
+			/// Reads the PvP finish reply. The player and both records are stored as in the entry
+			/// reply, and the units, items, material units and presents are written to the local
+			/// cache; the rewards and the rest stay on this object alone.
+			/// </summary>
+			public PvpPlayerFinish(Dictionary<string, object> json) {
+				this._hasKey = false;
+				this.is_battle = (bool)json["is_battle"];
+				this.pvp_maintenance_message = (string)json["pvp_maintenance_message"];
+				this.ranking = (int)(long)json["ranking"];
+				this.reward_money = (int)(long)json["reward_money"];
+				this.is_tutorial = (bool)json["is_tutorial"];
+				this.player = json["player"] != null ? new SM.Player((Dictionary<string, object>) json["player"]) : null;
+				SMManager.Change<SM.Player>(this.player);
+				this.is_season_done = (bool)json["is_season_done"];
+				this.pvp_finish = json["pvp_finish"] != null ? new SM.PvPEnd((Dictionary<string, object>) json["pvp_finish"]) : null;
+				{
+					var wkCampaignNextRewards = new List<WebAPI.Response.PvpPlayerFinishCampaign_next_rewards>();
+					foreach (var data in (List<object>)json["campaign_next_rewards"]) {
+						wkCampaignNextRewards.Add(data != null ? new WebAPI.Response.PvpPlayerFinishCampaign_next_rewards((Dictionary<string, object>) data) : null);
+					}
+					this.campaign_next_rewards = wkCampaignNextRewards.ToArray();
+				}
+				this.current_class = (int)(long)json["current_class"];
+				this.target_player_is_friend = (bool)json["target_player_is_friend"];
+				this.rank_aggregate = (bool)json["rank_aggregate"];
+				{
+					var wkBonusRewards = new List<WebAPI.Response.PvpPlayerFinishBonus_rewards>();
+					foreach (var data in (List<object>)json["bonus_rewards"]) {
+						wkBonusRewards.Add(data != null ? new WebAPI.Response.PvpPlayerFinishBonus_rewards((Dictionary<string, object>) data) : null);
+					}
+					this.bonus_rewards = wkBonusRewards.ToArray();
+				}
+				{
+					var wkFirstBattleRewards = new List<WebAPI.Response.PvpPlayerFinishFirst_battle_rewards>();
+					foreach (var data in (List<object>)json["first_battle_rewards"]) {
+						wkFirstBattleRewards.Add(data != null ? new WebAPI.Response.PvpPlayerFinishFirst_battle_rewards((Dictionary<string, object>) data) : null);
+					}
+					this.first_battle_rewards = wkFirstBattleRewards.ToArray();
+				}
+				{
+					var wkPlayerUnits = new List<SM.PlayerUnit>();
+					foreach (var data in (List<object>)json["player_units"]) {
+						wkPlayerUnits.Add(data != null ? new SM.PlayerUnit((Dictionary<string, object>) data) : null);
+					}
+					this.player_units = wkPlayerUnits.ToArray();
+				}
+				SMManager.UpdateList<SM.PlayerUnit>(this.player_units, false); 
+				{
+					var wkBonus = new List<SM.Bonus>();
+					foreach (var data in (List<object>)json["bonus"]) {
+						wkBonus.Add(data != null ? new SM.Bonus((Dictionary<string, object>) data) : null);
+					}
+					this.bonus = wkBonus.ToArray();
+				}
+				{
+					var wkPlayerItems = new List<SM.PlayerItem>();
+					foreach (var data in (List<object>)json["player_items"]) {
+						wkPlayerItems.Add(data != null ? new SM.PlayerItem((Dictionary<string, object>) data) : null);
+					}
+					this.player_items = wkPlayerItems.ToArray();
+				}
+				SMManager.UpdateList<SM.PlayerItem>(this.player_items, false); 
+				{
+					var wkCampaigns = new List<SM.Campaign>();
+					foreach (var data in (List<object>)json["campaigns"]) {
+						wkCampaigns.Add(data != null ? new SM.Campaign((Dictionary<string, object>) data) : null);
+					}
+					this.campaigns = wkCampaigns.ToArray();
+				}
+				this.matching_type = (int)(long)json["matching_type"];
+				{
+					var wkCampaignRewards = new List<WebAPI.Response.PvpPlayerFinishCampaign_rewards>();
+					foreach (var data in (List<object>)json["campaign_rewards"]) {
+						wkCampaignRewards.Add(data != null ? new WebAPI.Response.PvpPlayerFinishCampaign_rewards((Dictionary<string, object>) data) : null);
+					}
+					this.campaign_rewards = wkCampaignRewards.ToArray();
+				}
+				{
+					var wkPlayerMaterialUnits = new List<SM.PlayerMaterialUnit>();
+					foreach (var data in (List<object>)json["player_material_units"]) {
+						wkPlayerMaterialUnits.Add(data != null ? new SM.PlayerMaterialUnit((Dictionary<string, object>) data) : null);
+					}
+					this.player_material_units = wkPlayerMaterialUnits.ToArray();
+				}
+				SMManager.UpdateList<SM.PlayerMaterialUnit>(this.player_material_units, false); 
+				{
+					var wkPlayerPresents = new List<SM.PlayerPresent>();
+					foreach (var data in (List<object>)json["player_presents"]) {
+						wkPlayerPresents.Add(data != null ? new SM.PlayerPresent((Dictionary<string, object>) data) : null);
+					}
+					this.player_presents = wkPlayerPresents.ToArray();
+				}
+				SMManager.UpdateList<SM.PlayerPresent>(this.player_presents, false); 
+				{
+					var wkPlayerCharacterIntimates = new List<SM.PlayerCharacterIntimate>();
+					foreach (var data in (List<object>)json["player_character_intimates"]) {
+						wkPlayerCharacterIntimates.Add(data != null ? new SM.PlayerCharacterIntimate((Dictionary<string, object>) data) : null);
+					}
+					this.player_character_intimates = wkPlayerCharacterIntimates.ToArray();
+				}
+				// As in the entry reply, the record by friend is changed first, so the player's own
+				// record is the one left in the store.
+				this.pvp_record_by_friend = json["pvp_record_by_friend"] != null ? new SM.PvPRecord((Dictionary<string, object>) json["pvp_record_by_friend"]) : null;
+				SMManager.Change<SM.PvPRecord>(this.pvp_record_by_friend);
+				this.pvp_record = json["pvp_record"] != null ? new SM.PvPRecord((Dictionary<string, object>) json["pvp_record"]) : null;
+				SMManager.Change<SM.PvPRecord>(this.pvp_record);
+				this.pvp_maintenance = (bool)json["pvp_maintenance"];
+				this.pvp_maintenance_title = (string)json["pvp_maintenance_title"];
+				this.pvp_class_record = json["pvp_class_record"] != null ? new SM.PvPClassRecord((Dictionary<string, object>) json["pvp_class_record"]) : null;
+				this.ranking_pt = (int)(long)json["ranking_pt"];
+				{
+					var wkGladiators = new List<SM.PlayerHelper>();
+					foreach (var data in (List<object>)json["gladiators"]) {
+						wkGladiators.Add(data != null ? new SM.PlayerHelper((Dictionary<string, object>) data) : null);
+					}
+					this.gladiators = wkGladiators.ToArray();
+				}
+			}
 		} 
+
+		
+
+		[Serializable] 
+		public class PvpPlayerFinishCampaign_next_rewards :SM.KeyCompare { 
+			public int reward_quantity;
+			public int reward_type_id;
+			public int reward_id;
+
+			public PvpPlayerFinishCampaign_next_rewards() {
+			}
+
+			public PvpPlayerFinishCampaign_next_rewards(Dictionary<string, object> json) {
+				this._hasKey = false;
+				this.reward_quantity = (int)(long)json["reward_quantity"];
+				this.reward_type_id = (int)(long)json["reward_type_id"];
+				this.reward_id = (int)(long)json["reward_id"];
+			}
+		} 
+
+		
+
+		[Serializable] 
+		public class PvpPlayerFinishBonus_rewards :SM.KeyCompare { 
+			public int reward_quantity;
+			public int reward_type_id;
+			public int reward_id;
+
+			public PvpPlayerFinishBonus_rewards() {
+			}
+
+			public PvpPlayerFinishBonus_rewards(Dictionary<string, object> json) {
+				this._hasKey = false;
+				this.reward_quantity = (int)(long)json["reward_quantity"];
+				this.reward_type_id = (int)(long)json["reward_type_id"];
+				this.reward_id = (int)(long)json["reward_id"];
+			}
+		} 
+
+		
+
+		[Serializable] 
+		public class PvpPlayerFinishFirst_battle_rewards :SM.KeyCompare { 
+			public int reward_quantity;
+			public int reward_type_id;
+			public int reward_id;
+
+			public PvpPlayerFinishFirst_battle_rewards() {
+			}
+
+			public PvpPlayerFinishFirst_battle_rewards(Dictionary<string, object> json) {
+				this._hasKey = false;
+				this.reward_quantity = (int)(long)json["reward_quantity"];
+				this.reward_type_id = (int)(long)json["reward_type_id"];
+				this.reward_id = (int)(long)json["reward_id"];
+			}
+		} 
+
+		
+
+		[Serializable] 
+		public class PvpPlayerFinishCampaign_rewards :SM.KeyCompare { 
+			public int reward_quantity;
+			public int reward_type_id;
+			public int reward_id;
+
+			public PvpPlayerFinishCampaign_rewards() {
+			}
+
+			public PvpPlayerFinishCampaign_rewards(Dictionary<string, object> json) {
+				this._hasKey = false;
+				this.reward_quantity = (int)(long)json["reward_quantity"];
+				this.reward_type_id = (int)(long)json["reward_type_id"];
+				this.reward_id = (int)(long)json["reward_id"];
+			}
+		}
 
 		}
 }

@@ -11,6 +11,17 @@ public static partial class WebAPI
 	{
 		public partial class GachaG020GiftPay : SM.KeyCompare
 		{
+			public SM.PlayerItem[] player_items;
+			public SM.Player player;
+			public SM.PlayerUnit[] player_units;
+			public SM.UnlockQuest[] unlock_quests;
+			public SM.TicketBanner[] g004_banner_info;
+			public SM.GachaModule[] gacha_modules;
+			public string[] animation_pattern;
+			public SM.PlayerMaterialUnit[] player_material_units;
+			public SM.PlayerPresent[] player_presents;
+			public Response.GachaG020GiftPayResult[] result;
+
 			/// <summary>
 			/// Each list is parsed and pushed to the cache in the order written here, so the player
 			/// items are cached before the player, the units and the rest. An exception partway
@@ -652,6 +663,11 @@ public static partial class WebAPI
 			public SM.GuildSignal guild_signal ;
 
 			public GuildSignal() {}
+			public GuildSignal(Dictionary<string,object> json)
+			{
+				_hasKey = false;
+				guild_signal = json["guild_signal"]!=null ? new SM.GuildSignal((Dictionary<string,object>)json["guild_signal"]) : null ;
+			}
 		}
 	}
 }

@@ -11,6 +11,8 @@ public static partial class WebAPI
 
 		public partial class InternalPvpForceClose : SM.KeyCompare
 		{
+			public System.Boolean result;
+			
 			public InternalPvpForceClose()
 			{
 			}
@@ -448,6 +450,13 @@ public static partial class WebAPI
 			
 			public ItemGearFavorite()
 			{
+			}
+			
+			public ItemGearFavorite(Dictionary<string, object> json)
+			{
+				_hasKey = false;
+				player_items = new List<SM.PlayerItem>(from x in (List<object>)json["player_items"] select x != null ? new SM.PlayerItem((Dictionary<string, object>)x) : null).ToArray();
+				SMManager.UpdateList<SM.PlayerItem>(player_items, false);
 			}
 		}
 	}
