@@ -169,7 +169,7 @@ public static partial class WebAPI
 				_hasKey = false;
 				// A null history string is allowed and kept as null; a missing key still throws
 				// KeyNotFoundException.
-				gacha_history = json["gacha_history"] != null ? (string)json["gacha_history"] : null;
+				gacha_history = (string)json["gacha_history"];
 				// A JSON null yields a null time, because a direct cast of null to string does not
 				// throw.
 				time = (string)json["time"];

@@ -219,7 +219,7 @@ public static partial class WebAPI {
 				// Times are parsed with DateTime.Parse, so the result follows the device culture
 				// and, for text with no zone, is read as an unspecified local time; a null value
 				// stays null.
-				this.day_start_time = (DateTime?)(json["day_start_time"] != null ? DateTime.Parse((string)json["day_start_time"]) : (DateTime?)null);
+				this.day_start_time = json["day_start_time"] != null ? DateTime.Parse((string)json["day_start_time"]) : (DateTime?)null;
 				this.is_season_done = (bool)json["is_season_done"];
 				this.stage = json["stage"] != null ? new SM.MpStage((Dictionary<string, object>) json["stage"]) : null;
 				this.star_num = (int)(long)json["star_num"];
@@ -240,7 +240,7 @@ public static partial class WebAPI {
 				}
 				this.matching_port = (int)(long)json["matching_port"];
 				this.medal_shop_is_available = (bool)json["medal_shop_is_available"];
-				this.matches_finish_time = (DateTime?)(json["matches_finish_time"] != null ? DateTime.Parse((string)json["matches_finish_time"]) : (DateTime?)null);
+				this.matches_finish_time = json["matches_finish_time"] != null ? DateTime.Parse((string)json["matches_finish_time"]) : (DateTime?)null;
 				this.remaining_addition_matches = (int)(long)json["remaining_addition_matches"];
 				this.remaining_times = (int)(long)json["remaining_times"];
 				this.best_class = (int)(long)json["best_class"];
@@ -253,7 +253,7 @@ public static partial class WebAPI {
 					}
 					this.bonus = wkBonus.ToArray();
 				}
-				this.start_time = (DateTime?)(json["start_time"] != null ? DateTime.Parse((string)json["start_time"]) : (DateTime?)null);
+				this.start_time = json["start_time"] != null ? DateTime.Parse((string)json["start_time"]) : (DateTime?)null;
 				this.is_active = (bool)json["is_active"];
 				this.friend_match_enable = (bool)json["friend_match_enable"];
 				{
@@ -267,20 +267,19 @@ public static partial class WebAPI {
 				this.pvp_record_by_friend = json["pvp_record_by_friend"] != null ? new SM.PvPRecord((Dictionary<string, object>) json["pvp_record_by_friend"]) : null;
 				SMManager.Change<SM.PvPRecord>(this.pvp_record_by_friend);
 				this.max_star = (int)(long)json["max_star"];
-				// The null check adds nothing, since casting null to string already gives null.
-				this.show_url = json["show_url"] != null ? (string)json["show_url"] : (string)null;
-				this.aggregate_finish_time = (DateTime?)(json["aggregate_finish_time"] != null ? DateTime.Parse((string)json["aggregate_finish_time"]) : (DateTime?)null);
+				this.show_url = (string)json["show_url"];
+				this.aggregate_finish_time = json["aggregate_finish_time"] != null ? DateTime.Parse((string)json["aggregate_finish_time"]) : (DateTime?)null;
 				this.ranking_pt = (int)(long)json["ranking_pt"];
 				this.pvp_record = json["pvp_record"] != null ? new SM.PvPRecord((Dictionary<string, object>) json["pvp_record"]) : null;
 				SMManager.Change<SM.PvPRecord>(this.pvp_record);
 				this.has_friends = (bool)json["has_friends"];
 				this.pvp_maintenance = (bool)json["pvp_maintenance"];
-				this.day_end_time = (DateTime?)(json["day_end_time"] != null ? DateTime.Parse((string)json["day_end_time"]) : (DateTime?)null);
+				this.day_end_time = json["day_end_time"] != null ? DateTime.Parse((string)json["day_end_time"]) : (DateTime?)null;
 				this.class_match_enable = (bool)json["class_match_enable"];
 				this.pvp_maintenance_title = (string)json["pvp_maintenance_title"];
 				this.pvp_class_record = json["pvp_class_record"] != null ? new SM.PvPClassRecord((Dictionary<string, object>) json["pvp_class_record"]) : null;
 				this.battle_medal_shop_is_available = (bool)json["battle_medal_shop_is_available"];
-				this.end_time = (DateTime?)(json["end_time"] != null ? DateTime.Parse((string)json["end_time"]) : (DateTime?)null);
+				this.end_time = json["end_time"] != null ? DateTime.Parse((string)json["end_time"]) : (DateTime?)null;
 				this.is_latest_client_version = (bool)json["is_latest_client_version"];
 				this.matching_host = (string)json["matching_host"];
 				this.limit_times = (int)(long)json["limit_times"];
