@@ -115,10 +115,7 @@ public static partial class WebAPI {
 					// Ids arrive as long, as all whole numbers do from MiniJSON, so each is
 					// narrowed to int and then boxed back to object to match the parameter type of
 					// DeleteList.
-					var wkData = (from   x  in   ( from   s  in  (List<object>) json["player_presents:delete"]
-  select (int) (long) s    )
-  select (object) x ).ToArray();
-					SMManager.DeleteList<SM.PlayerPresent>(wkData);
+					SMManager.DeleteList<SM.PlayerPresent>((from x in (from s in (List<object>)json["player_presents:delete"] select (int)(long)s) select (object)x).ToArray());
 				}
 			}
 		} 
